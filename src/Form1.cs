@@ -27,7 +27,7 @@ namespace Interactive_Game_Feedback_Management_System
         /// </summary>
         SpeechSynthesizer voice = null;
 
-        string connectionString = "Data Source=db.igfms.example;Initial Catalog=IGFMSSystem;Persist Security Info=True;User ID=admin;Password=YOUR_DB_PASSWORD;Encrypt=True;TrustServerCertificate=False";
+        string connectionString = Properties.Settings.Default.IGFMSSystemConnectionString;
 
         public Form1(string playerEmail)
         {
@@ -287,11 +287,11 @@ namespace Interactive_Game_Feedback_Management_System
                               $"Date Submitted: {currentTime}\n";
 
 
-                // Port 587 with EnableSsl uses STARTTLS. The login name is the sender address.
+                // The settings' port with EnableSsl uses STARTTLS. The login name is the sender address.
                 SmtpClient smtpClient = new SmtpClient
                 {
-                    Host = "smtp-mail.outlook.com",
-                    Port = 587,
+                    Host = Properties.Settings.Default.SmtpHost,
+                    Port = Properties.Settings.Default.SmtpPort,
                     EnableSsl = true,
                     DeliveryMethod = SmtpDeliveryMethod.Network,
                     UseDefaultCredentials = false,
@@ -342,8 +342,8 @@ namespace Interactive_Game_Feedback_Management_System
 
                 SmtpClient smtpClient = new SmtpClient
                 {
-                    Host = "smtp-mail.outlook.com",
-                    Port = 587,
+                    Host = Properties.Settings.Default.SmtpHost,
+                    Port = Properties.Settings.Default.SmtpPort,
                     EnableSsl = true,
                     DeliveryMethod = SmtpDeliveryMethod.Network,
                     UseDefaultCredentials = false,

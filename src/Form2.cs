@@ -133,7 +133,7 @@ namespace Interactive_Game_Feedback_Management_System
 
         private List<FeedbackInfo> feedbackList = new List<FeedbackInfo>();
 
-        private string connectionString = "Data Source=feedback-db.example;Initial Catalog=IGFMSSystem;Persist Security Info=True;User ID=admin;Password=DB_PASSWORD_PLACEHOLDER;Encrypt=True;TrustServerCertificate=False";
+        private string connectionString = Properties.Settings.Default.IGFMSSystemConnectionString;
 
         private IContainer components = null;
 
@@ -470,8 +470,8 @@ namespace Interactive_Game_Feedback_Management_System
 
                 SmtpClient smtpClient = new SmtpClient
                 {
-                    Host = "smtp-mail.outlook.com", // Hotmail SMTP server address
-                    Port = 587, // Hotmail SMTP server port
+                    Host = Properties.Settings.Default.SmtpHost,
+                    Port = Properties.Settings.Default.SmtpPort,
                     EnableSsl = true,
                     DeliveryMethod = SmtpDeliveryMethod.Network,
                     UseDefaultCredentials = false,
@@ -512,8 +512,8 @@ namespace Interactive_Game_Feedback_Management_System
 
                 SmtpClient smtpClient = new SmtpClient
                 {
-                    Host = "smtp-mail.outlook.com", // Hotmail SMTP server address
-                    Port = 587, // Hotmail SMTP server port
+                    Host = Properties.Settings.Default.SmtpHost,
+                    Port = Properties.Settings.Default.SmtpPort,
                     EnableSsl = true,
                     DeliveryMethod = SmtpDeliveryMethod.Network,
                     UseDefaultCredentials = false,
@@ -814,6 +814,8 @@ namespace Interactive_Game_Feedback_Management_System
         // Event handler for the timer tick event
         private void Timer_Tick(object sender, EventArgs e)
         {
+            RefreshFeedbackData();
+            lastUpdatedText.Text = "Last Refreshed: " + DateTime.Now.ToString();
         }
 
             private void menuExitButton_Click(object sender, EventArgs e)
