@@ -590,8 +590,9 @@ namespace Interactive_Game_Feedback_Management_System
 
         private void imgbbLinkLabel_Click(object sender, EventArgs e)
         {
-            // Opens the label text as a link in the default browser.
-            System.Diagnostics.Process.Start(imgbbLinkLabel.Text);
+            // Opens the label text as a link in the default browser (through xdg-open, as Mono's
+            // shell execute cannot open a link).
+            System.Diagnostics.Process.Start("xdg-open", imgbbLinkLabel.Text);
         }
 
         private void imgbbLinkLabel_MouseEnter(object sender, EventArgs e)

@@ -847,7 +847,7 @@ namespace Interactive_Game_Feedback_Management_System
                 Uri imageUri;
                 if (Uri.TryCreate(imageLinkText.Text, UriKind.Absolute, out imageUri) && (imageUri.Scheme == Uri.UriSchemeHttp || imageUri.Scheme == Uri.UriSchemeHttps))
                 {
-                    System.Diagnostics.Process.Start(imageUri.AbsoluteUri);
+                    System.Diagnostics.Process.Start("xdg-open", imageUri.AbsoluteUri);
                 }
                 else
                 {
