@@ -18,7 +18,8 @@ install_packages() {
 make_certificate() {
     mkdir -p "$state"
     if [ ! -f "$state/localhost.crt" ]; then
-        openssl req -x509 -newkey rsa:2048 -nodes -days 3650 -subj /CN=localhost \
+        # A subject of its own each time, so that cert-sync does not take it for the one it replaces.
+        openssl req -x509 -newkey rsa:2048 -nodes -days 3650 -subj "/O=IGFMS mail stand-in $(date +%s%N)/CN=localhost" \
             -addext "subjectAltName=DNS:localhost,IP:127.0.0.1" \
             -keyout "$state/localhost.key" -out "$state/localhost.crt" 2>/dev/null
     fi
