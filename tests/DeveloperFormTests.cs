@@ -1,8 +1,6 @@
 using System;
 using System.Data;
-using System.IO;
 using System.Linq;
-using System.Threading;
 using System.Windows.Forms;
 using Interactive_Game_Feedback_Management_System;
 using Xunit;
@@ -169,16 +167,9 @@ namespace IGFMS.Tests
         [Fact]
         public void ImageLinkOpensInTheBrowserOnlyForHttpAndHttps()
         {
-            string log = Environment.GetEnvironmentVariable("IGFMS_BROWSER_LOG");
-            File.Delete(log);
             Form2 form = Selecting("viewer", AddFeedback("image@test.com"));
 
-            Assert.Empty(Click(form, "imageLinkText_Click"));
-            for (int i = 0; i < 100 && !File.Exists(log); i++)
-            {
-                Thread.Sleep(50);
-            }
-            Assert.Equal("https://img.example/1.png", File.ReadAllText(log).Trim());
+            Assert.Equal("https://img.example/1.png", Browsed(() => Assert.Empty(Click(form, "imageLinkText_Click"))));
 
             Get<Label>(form, "imageLinkText").Text = "file:///etc/passwd";
             Assert.Equal(new[] { "Error: Invalid URL. The URL is not a valid link." }, Click(form, "imageLinkText_Click"));

@@ -104,6 +104,19 @@ namespace IGFMS.Tests
             }
         }
 
+        // Runs the action and returns the addresses that the desktop's browser (tests/browser.sh) was given.
+        public static string Browsed(Action action)
+        {
+            string log = Environment.GetEnvironmentVariable("IGFMS_BROWSER_LOG");
+            File.Delete(log);
+            action();
+            for (int i = 0; i < 100 && !File.Exists(log); i++)
+            {
+                System.Threading.Thread.Sleep(50);
+            }
+            return File.Exists(log) ? File.ReadAllText(log).Trim() : "";
+        }
+
         public static string Spoken(Action action)
         {
             TextWriter console = Console.Out;

@@ -1,9 +1,7 @@
 using System;
 using System.Configuration;
 using System.Data;
-using System.IO;
 using System.Linq;
-using System.Threading;
 using System.Windows.Forms;
 using Interactive_Game_Feedback_Management_System;
 using Xunit;
@@ -175,16 +173,9 @@ namespace IGFMS.Tests
         [Fact]
         public void ImgbbLinkOpensInTheBrowser()
         {
-            string log = Environment.GetEnvironmentVariable("IGFMS_BROWSER_LOG");
-            File.Delete(log);
+            Form1 form = Show(new Form1("link@test.com"));
 
-            Click(Show(new Form1("link@test.com")), "imgbbLinkLabel_Click");
-
-            for (int i = 0; i < 100 && !File.Exists(log); i++)
-            {
-                Thread.Sleep(50);
-            }
-            Assert.Equal("https://imgbb.com/", File.ReadAllText(log).Trim());
+            Assert.Equal("https://imgbb.com/", Browsed(() => Click(form, "imgbbLinkLabel_Click")));
         }
 
         [Fact]
