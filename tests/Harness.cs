@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Configuration;
 using System.Data;
 using System.Data.SqlClient;
 using System.IO;
@@ -17,7 +18,11 @@ namespace IGFMS.Tests
     // the SQL Server stand-in) and the mail folder.
     public static class Harness
     {
-        public const string ConnectionString = "Data Source=127.0.0.1,11433;Initial Catalog=IGFMSSystem;User ID=igfms;Password=igfms;Encrypt=False";
+        // The program's own settings (internal to it), read and changed as the tests need.
+        public static ApplicationSettingsBase Settings => (ApplicationSettingsBase)typeof(Interactive_Game_Feedback_Management_System.Form1).Assembly
+            .GetType("Interactive_Game_Feedback_Management_System.Properties.Settings").GetProperty("Default").GetValue(null);
+
+        public static string ConnectionString => (string)Settings["IGFMSSystemConnectionString"];
         private const BindingFlags Private = BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public;
 
         public static string MailFolder => Environment.GetEnvironmentVariable("IGFMS_TEST_MAIL");

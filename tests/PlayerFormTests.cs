@@ -1,5 +1,4 @@
 using System;
-using System.Configuration;
 using System.Data;
 using System.Linq;
 using System.Windows.Forms;
@@ -110,9 +109,8 @@ namespace IGFMS.Tests
         [Fact]
         public void ServersThatDoNotAnswerAreReportedAndTheSubmitGoesOn()
         {
-            var settings = (ApplicationSettingsBase)typeof(Form1).Assembly.GetType("Interactive_Game_Feedback_Management_System.Properties.Settings").GetProperty("Default").GetValue(null);
             Form1 form = Filled("offline@test.com", "Other");
-            settings["SmtpPort"] = 1;
+            Settings["SmtpPort"] = 1;
             try
             {
                 var said = Click(form, "button1_Click");
@@ -130,7 +128,7 @@ namespace IGFMS.Tests
             }
             finally
             {
-                settings["SmtpPort"] = 2525;
+                Settings["SmtpPort"] = 2525;
             }
         }
 
