@@ -811,10 +811,27 @@ namespace Interactive_Game_Feedback_Management_System
             }
         }
 
-        // Event handler for the timer tick event
+        // Event handler for the timer tick event: reloads the grid with the filter in effect and selects the same row again
         private void Timer_Tick(object sender, EventArgs e)
         {
-            RefreshFeedbackData();
+            object selectedId = feedbackDataGridView.SelectedRows.Count > 0 ? feedbackDataGridView.SelectedRows[0].Cells["FeedbackID"].Value : null;
+
+            if (textboxFilterTable.Text != "")
+            {
+                textboxFilterTable_TextChanged(sender, e);
+            }
+            else
+            {
+                severityFilterBox_SelectedIndexChanged(sender, e);
+            }
+
+            foreach (DataGridViewRow row in feedbackDataGridView.Rows)
+            {
+                if (selectedId != null && selectedId.Equals(row.Cells["FeedbackID"].Value))
+                {
+                    feedbackDataGridView.CurrentCell = row.Cells["FeedbackID"];
+                }
+            }
             lastUpdatedText.Text = "Last Refreshed: " + DateTime.Now.ToString();
         }
 

@@ -28,7 +28,7 @@ namespace IGFMS.Tests
         private static object Column(int feedbackId, string column) => Query("SELECT " + column + " FROM Feedback WHERE FeedbackID = @p0", feedbackId).Rows[0][0];
 
         [Fact]
-        public void OpeningListsEveryRowThePinnedRowsAndTheRefreshTimeAndTheTimerRefreshes()
+        public void OpeningListsEveryRowThePinnedRowsAndTheRefreshTimeAndTheTimerKeepsTheFilterAndTheSelectedRow()
         {
             int pinned = AddFeedback("open@test.com", pinned: "opener");
             Form2 form = Show(new Form2("opener"));
@@ -37,11 +37,23 @@ namespace IGFMS.Tests
             Assert.Equal(new[] { pinned }, Ids(form, "pinnedDataGridView"));
             Assert.StartsWith("Last Refreshed: ", Get<Label>(form, "lastUpdatedText").Text);
 
-            int added = AddFeedback("open@test.com");
+            int first = AddFeedback("tick.first@test.com");
+            int chosen = AddFeedback("tick.chosen@test.com");
+            Get<TextBox>(form, "textboxFilterTable").Text = "tick.";
+            Grid(form).CurrentCell = Grid(form).Rows[1].Cells["FeedbackID"];
+            int added = AddFeedback("tick.added@test.com");
             Get<Label>(form, "lastUpdatedText").Text = "";
             Assert.Empty(Click(form, "Timer_Tick"));
-            Assert.Contains(added, Ids(form));
+
+            Assert.Equal(new[] { first, chosen, added }, Ids(form));
+            Assert.Equal(chosen, Convert.ToInt32(Grid(form).SelectedRows.Cast<DataGridViewRow>().Single().Cells["FeedbackID"].Value));
             Assert.StartsWith("Last Refreshed: ", Get<Label>(form, "lastUpdatedText").Text);
+
+            Get<TextBox>(form, "textbox_CompleteMessage").Text = "Fixed after the tick";
+            Assert.Equal(new[] { ": Feedback ID: " + chosen + " marked as Complete" }, Click(form, "button_Complete_Click"));
+            Assert.Equal(new object[] { "Incomplete", "Completed" }, new[] { Column(first, "Status"), Column(chosen, "Status") });
+            Assert.Contains("Developer Message: Fixed after the tick", MailsTo("tick.chosen@test.com").Single());
+            Assert.Empty(MailsTo("tick.first@test.com"));
         }
 
         [Fact]
