@@ -611,7 +611,7 @@ namespace Interactive_Game_Feedback_Management_System
 
                 try
                 {
-                    if (feedbackList[selectedIndex].Pinned == "" || usernameText.Text == "admin")
+                    if (feedbackDataGridView.Rows[selectedIndex].Cells["Pinned"].Value.ToString() == "" || usernameText.Text == "admin")
                     {
                         using (SqlConnection connection = new SqlConnection(connectionString))
                         {
@@ -632,14 +632,13 @@ namespace Interactive_Game_Feedback_Management_System
                             MessageBox.Show("Feedback Pinned.", "Alert", MessageBoxButtons.OK, MessageBoxIcon.Information);
 
                             // Update Lists
-                            feedbackList[selectedIndex].Pinned = usernameText.Text;
                             feedbackDataGridView.Rows[selectedIndex].Cells["Pinned"].Value = usernameText.Text;
 
                             // Refresh DataGridViews
                             feedbackDataGridView.Refresh();
                         }
                     }
-                    else if (feedbackList[selectedIndex].Pinned == usernameText.Text)
+                    else if (feedbackDataGridView.Rows[selectedIndex].Cells["Pinned"].Value.ToString() == usernameText.Text)
                     {
                         MessageBox.Show("Feedback already Pinned.", "Alert", MessageBoxButtons.OK, MessageBoxIcon.Information);
                     }
@@ -668,7 +667,7 @@ namespace Interactive_Game_Feedback_Management_System
 
                 try
                 {
-                    if (feedbackList[selectedIndex].Pinned == usernameText.Text || usernameText.Text == "admin")
+                    if (feedbackDataGridView.Rows[selectedIndex].Cells["Pinned"].Value.ToString() == usernameText.Text || usernameText.Text == "admin")
                     {
                         using (SqlConnection connection = new SqlConnection(connectionString))
                         {
@@ -676,7 +675,7 @@ namespace Interactive_Game_Feedback_Management_System
 
                             int selectedpinnedRowId = Convert.ToInt32(feedbackDataGridView.CurrentRow.Cells["FeedbackID"].Value);
 
-                            string pinnedUsername = feedbackList[selectedIndex].Pinned;
+                            string pinnedUsername = feedbackDataGridView.Rows[selectedIndex].Cells["Pinned"].Value.ToString();
 
                             string updatePinnedQuery = "UPDATE Feedback SET Pinned = @PinnedUsername WHERE FeedbackID = @FeedbackID";
 
@@ -692,7 +691,6 @@ namespace Interactive_Game_Feedback_Management_System
                             MessageBox.Show("Feedback Un-Pinned.", "Alert", MessageBoxButtons.OK, MessageBoxIcon.Information);
 
                             // Update Lists
-                            feedbackList[selectedIndex].Pinned = "";
                             feedbackDataGridView.Rows[selectedIndex].Cells["Pinned"].Value = "";
 
                             // Refresh DataGridViews
@@ -801,13 +799,7 @@ namespace Interactive_Game_Feedback_Management_System
                 pinnedText.Text = selectedRow.Cells["Pinned"].Value.ToString();
                 imageLinkText.Text = selectedRow.Cells["ImageUrl"].Value.ToString();
                 labelGameRating.Text = selectedRow.Cells["GameRating"].Value.ToString();
-
-                int rowIndex = selectedRow.Index;
-
-                if (rowIndex >= 0 && rowIndex < feedbackList.Count)
-                {
-                    statusFeedback.Text = feedbackList[rowIndex].Status;
-                }
+                statusFeedback.Text = selectedRow.Cells["Status"].Value.ToString();
             }
         }
 

@@ -17,9 +17,10 @@ namespace IGFMS.Tests
         private static int[] Ids(Form2 form, string grid = "feedbackDataGridView") =>
             Get<DataGridView>(form, grid).Rows.Cast<DataGridViewRow>().Where(row => !row.IsNewRow).Select(row => Convert.ToInt32(row.Cells["FeedbackID"].Value)).ToArray();
 
-        private static Form2 Selecting(string developer, int feedbackId)
+        private static Form2 Selecting(string developer, int feedbackId) => Select(Show(new Form2(developer)), feedbackId);
+
+        private static Form2 Select(Form2 form, int feedbackId)
         {
-            Form2 form = Show(new Form2(developer));
             DataGridViewRow row = Grid(form).Rows.Cast<DataGridViewRow>().Single(r => Convert.ToInt32(r.Cells["FeedbackID"].Value) == feedbackId);
             Grid(form).CurrentCell = row.Cells["FeedbackID"];
             return form;
@@ -67,6 +68,12 @@ namespace IGFMS.Tests
                 new[] { "idText", "textboxFeedback", "labelSeverity", "labelCategory", "labelPlatform", "labelUserEmail", "pinnedText", "imageLinkText", "labelGameRating" }
                     .Select(name => Get<Control>(form, name).Text));
             Assert.Equal("Incomplete", Get<Label>(form, "statusFeedback").Text);
+
+            Click(form, "button_investigate_Click");
+            DataGridViewRow row = Grid(form).SelectedRows[0];
+            Grid(form).ClearSelection();
+            row.Selected = true;
+            Assert.Equal("Investigating", Get<Label>(form, "statusFeedback").Text);
         }
 
         [Fact]
@@ -148,6 +155,22 @@ namespace IGFMS.Tests
             Query("UPDATE Feedback SET Pinned = 'bob' WHERE FeedbackID = @p0", id);
             Assert.Equal(new[] { "Alert: Feedback Pinned." }, Click(Selecting("admin", id), "pinButton_Click"));
             Assert.Equal("admin", Column(id, "Pinned"));
+
+            // Rows that arrive after the form opened, where every row there was at opening is carol's.
+            Query("UPDATE Feedback SET Pinned = 'carol'");
+            Form2 late = Show(new Form2("carol"));
+            int added = AddFeedback("pin.added@test.com", "Low");
+            int free = AddFeedback("pin.free@test.com", "Low");
+            int bobs = AddFeedback("pin.bob@test.com", "Low", pinned: "bob");
+            Assert.Empty(Click(late, "Timer_Tick"));
+            Assert.Equal(new[] { "Alert: Feedback Pinned." }, Click(Select(late, added), "pinButton_Click"));
+            Assert.Equal("carol", Column(added, "Pinned"));
+
+            Get<ComboBox>(late, "severityFilterBox").SelectedItem = "Low";
+            Assert.Equal(new[] { "Alert: Feedback Pinned." }, Click(Select(late, free), "pinButton_Click"));
+            Assert.Equal("carol", Column(free, "Pinned"));
+            Assert.Equal(new[] { "Alert: You cannot Un-Pin another Users' Feedback." }, Click(Select(late, bobs), "unPinButton_Click"));
+            Assert.Equal("bob", Column(bobs, "Pinned"));
         }
 
         [Fact]
