@@ -158,8 +158,11 @@ namespace Interactive_Game_Feedback_Management_System
             MessageBox.Show("Your Feedback has been Submitted.\nYou will recieve a Confirmation Email.", "Success", MessageBoxButtons.OK, MessageBoxIcon.Information);
 
             // Frequency, impact and the timestamp are not stored, only e-mailed. The rating is
-            // passed as text "0" to "5".
-            SaveFeedbackToDatabase(feedback, severity, category, platform, userEmail, imageLink, gameRating);
+            // passed as text "0" to "5". A failed save sends no e-mail and keeps the inputs.
+            if (!SaveFeedbackToDatabase(feedback, severity, category, platform, userEmail, imageLink, gameRating))
+            {
+                return;
+            }
             // Each send has its own try, so a failed team mail does not stop the confirmation to
             // the player.
             SendFeedbackEmail(feedback, severity, category, platform, frequencyToReturn, impactOnGameplayToReturn, userEmail, gameRating, currentTime, imageLink);
@@ -253,6 +256,8 @@ namespace Interactive_Game_Feedback_Management_System
             }
             else if (!accessibilityActive)
             {
+                // Help / FAQ pauses the voice while the cues are off.
+                voice.Resume();
                 voice.SelectVoiceByHints(System.Speech.Synthesis.VoiceGender.Female);
                 voice.SpeakAsync("Accessibility Activated");
                 accessibilityActive = true;
@@ -288,7 +293,7 @@ namespace Interactive_Game_Feedback_Management_System
 
 
                 // The settings' port with EnableSsl uses STARTTLS. The login name is the sender address.
-                SmtpClient smtpClient = new SmtpClient
+                using (SmtpClient smtpClient = new SmtpClient
                 {
                     Host = Properties.Settings.Default.SmtpHost,
                     Port = Properties.Settings.Default.SmtpPort,
@@ -296,9 +301,9 @@ namespace Interactive_Game_Feedback_Management_System
                     DeliveryMethod = SmtpDeliveryMethod.Network,
                     UseDefaultCredentials = false,
                     Credentials = new NetworkCredential(fromAddress.Address, "YOUR_SMTP_APP_PASSWORD")
-                };
+                })
 
-                // The message is disposed after sending. The client is created anew for each call.
+                // The client and the message are disposed after sending. The client is created anew for each call.
                 using (var message = new MailMessage(fromAddress, toAddress)
                 {
                     Subject = subject,
@@ -340,7 +345,7 @@ namespace Interactive_Game_Feedback_Management_System
                   $"You will recieve Notifications to this email address throughout the Investigation Process.";
 
 
-                SmtpClient smtpClient = new SmtpClient
+                using (SmtpClient smtpClient = new SmtpClient
                 {
                     Host = Properties.Settings.Default.SmtpHost,
                     Port = Properties.Settings.Default.SmtpPort,
@@ -348,7 +353,7 @@ namespace Interactive_Game_Feedback_Management_System
                     DeliveryMethod = SmtpDeliveryMethod.Network,
                     UseDefaultCredentials = false,
                     Credentials = new NetworkCredential(fromAddress.Address, "YOUR_SMTP_APP_PASSWORD")
-                };
+                })
 
                 using (var message = new MailMessage(fromAddress, toAddress)
                 {
@@ -369,9 +374,9 @@ namespace Interactive_Game_Feedback_Management_System
 
         /// <summary>
         /// The values are parameterised. AddWithValue infers the SQL types from the .NET strings,
-        /// so every column, GameRating included, is sent as text.
+        /// so every column, GameRating included, is sent as text. Returns false when the save failed.
         /// </summary>
-        private void SaveFeedbackToDatabase(string feedback, string severity, string category, string platform, string userEmail, string imageLink, string gameRating)
+        private bool SaveFeedbackToDatabase(string feedback, string severity, string category, string platform, string userEmail, string imageLink, string gameRating)
         {
             try
             {
@@ -395,10 +400,12 @@ namespace Interactive_Game_Feedback_Management_System
                         cmd.ExecuteNonQuery();
                     }
                 }
+                return true;
             }
             catch (Exception ex)
             {
                 MessageBox.Show($"Failed to Save Data to the Database. Error: {ex.Message}", "Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                return false;
             }
         }
 

@@ -468,7 +468,7 @@ namespace Interactive_Game_Feedback_Management_System
                        "Your Feedback: " + textboxFeedback.Text + "\n\n" +
                        "You will recieve a Notification to this Email Address once it has been Investigated.";
 
-                SmtpClient smtpClient = new SmtpClient
+                using (SmtpClient smtpClient = new SmtpClient
                 {
                     Host = Properties.Settings.Default.SmtpHost,
                     Port = Properties.Settings.Default.SmtpPort,
@@ -476,7 +476,7 @@ namespace Interactive_Game_Feedback_Management_System
                     DeliveryMethod = SmtpDeliveryMethod.Network,
                     UseDefaultCredentials = false,
                     Credentials = new System.Net.NetworkCredential(fromAddress.Address, "SMTP_PASSWORD_PLACEHOLDER")
-                };
+                })
                 using (MailMessage message = new MailMessage(fromAddress, toAddress)
                 {
                     Subject = "Feedback Investigation",
@@ -510,7 +510,7 @@ namespace Interactive_Game_Feedback_Management_System
                        "Your Feedback: " + textboxFeedback.Text + "\n\n" +
                        "Developer Message: " + textbox_CompleteMessage.Text.ToString();
 
-                SmtpClient smtpClient = new SmtpClient
+                using (SmtpClient smtpClient = new SmtpClient
                 {
                     Host = Properties.Settings.Default.SmtpHost,
                     Port = Properties.Settings.Default.SmtpPort,
@@ -518,7 +518,7 @@ namespace Interactive_Game_Feedback_Management_System
                     DeliveryMethod = SmtpDeliveryMethod.Network,
                     UseDefaultCredentials = false,
                     Credentials = new System.Net.NetworkCredential(fromAddress.Address, "SMTP_PASSWORD_PLACEHOLDER")
-                };
+                })
 
                 using (MailMessage message = new MailMessage(fromAddress, toAddress)
                 {
@@ -736,6 +736,7 @@ namespace Interactive_Game_Feedback_Management_System
                         {
                             MessageBox.Show("Feedback Submission Deleted.");
                             RefreshFeedbackData();  // Refresh the data after deletion
+                            this.feedbackTableAdapter.Fill(iGFMSSystemDataSet.Feedback); // and the navigator's data set
                         }
                         else
                         {
@@ -1127,7 +1128,7 @@ namespace Interactive_Game_Feedback_Management_System
             this.feedbackBindingNavigator.BackgroundImageLayout = ImageLayout.None;
             this.feedbackBindingNavigator.BindingSource = this.feedbackBindingSource;
             this.feedbackBindingNavigator.CountItem = this.bindingNavigatorCountItem;
-            this.feedbackBindingNavigator.DeleteItem = this.bindingNavigatorDeleteItem;
+            this.feedbackBindingNavigator.DeleteItem = null;
             this.feedbackBindingNavigator.Dock = DockStyle.Right;
             this.feedbackBindingNavigator.Items.AddRange(new ToolStripItem[] {
             this.bindingNavigatorMoveFirstItem,

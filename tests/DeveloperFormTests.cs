@@ -195,7 +195,7 @@ namespace IGFMS.Tests
 
             Get<IGFMSSystemDataSet>(form, "iGFMSSystemDataSet").Feedback.Rows.Find(rows > 2 ? (object)Ids(form)[0] : saved)["Status"] = "Investigating";
             Assert.Empty(Answer(() => Get<ToolStripButton>(form, "feedbackBindingNavigatorSaveItem1").PerformClick()));
-            Assert.Empty(Query("SELECT * FROM Feedback WHERE FeedbackID = @p0", saved).Rows);
+            Assert.Single(Query("SELECT * FROM Feedback WHERE FeedbackID = @p0", saved).Rows);
             Assert.Equal("Investigating", Column(Ids(form)[0], "Status"));
         }
 

@@ -123,8 +123,7 @@ namespace IGFMS.Tests
                 Form1 noDatabase = Filled("offline@test.com", "Other");
                 Set(noDatabase, "connectionString", "Data Source=127.0.0.1,1;Connect Timeout=2");
                 said = Click(noDatabase, "button1_Click");
-                Assert.StartsWith("Error: Failed to Save Data to the Database. Error: ", said[1]);
-                Assert.StartsWith("Error: Failed to fetch submissions. Error: ", said.Last());
+                Assert.StartsWith("Error: Failed to Save Data to the Database. Error: ", said.Last());
             }
             finally
             {
@@ -184,6 +183,7 @@ namespace IGFMS.Tests
 
             string spoken = Spoken(() =>
             {
+                Click(form, "menu_HelpFAQText_Click");
                 Click(form, "accessibilityButton_Click");
                 Box(form, "dropdown_severity").SelectedItem = "Low";
                 Box(form, "category_dropdown").SelectedItem = "Audio";

@@ -1,5 +1,7 @@
 // Stand-in for System.Speech.Synthesis (Mono has no speech device): only the members that the
 // program calls. Each phrase is written on a line of standard output instead of being spoken.
+using System.Collections.Generic;
+
 namespace System.Speech.Synthesis
 {
     public enum VoiceGender
@@ -12,18 +14,35 @@ namespace System.Speech.Synthesis
 
     public class SpeechSynthesizer
     {
+        private readonly Queue<string> queued = new Queue<string>();
+        private bool paused;
+
         public void SelectVoiceByHints(VoiceGender gender)
         {
         }
 
+        // While paused, phrases wait in the queue until Resume.
         public void SpeakAsync(string textToSpeak)
         {
-            Console.WriteLine(textToSpeak);
+            queued.Enqueue(textToSpeak);
+            if (!paused)
+            {
+                Resume();
+            }
         }
 
-        // Each phrase is written at once, so nothing is left playing to pause.
         public void Pause()
         {
+            paused = true;
+        }
+
+        public void Resume()
+        {
+            paused = false;
+            while (queued.Count > 0)
+            {
+                Console.WriteLine(queued.Dequeue());
+            }
         }
     }
 }
